@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+
+namespace TORTEZA.MailExaminerCommon
+{
+	/// <summary>
+	/// Names the user whose processing is to be stopped.
+	/// </summary>
+	public class ClsStopProcessParams
+	{
+		public string UserName;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public ClsStopProcessParams()
+		{
+		}
+	}
+}

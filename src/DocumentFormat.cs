@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace TORTEZA.MailExaminerCommon
+{
+    /// <summary>
+    /// Output format per document kind. Null means no format has been chosen for that kind.
+    /// </summary>
+    [Serializable]
+    public class DocumentFormat
+    {
+        public string DefaultFormat;
+        public string PresentationFormat;
+        public string PDFFormat;
+        public string DrawingFormat;
+        public string SpreadsheetFormat;
+        public string DocFormat;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DocumentFormat()
+        {
+            DefaultFormat = null;
+            PresentationFormat = null;
+            PDFFormat = null;
+            DrawingFormat = null;
+            SpreadsheetFormat = null;
+            DocFormat = null;
+        }
+    }
+}
