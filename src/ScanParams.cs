@@ -4,16 +4,6 @@ using System.Collections.Generic;
 namespace TORTEZA.MailExaminerCommon
 {
     /// <summary>
-    /// Mode Enum tell to get object or Eml files by scanner
-    /// </summary>
-    public enum Mode
-    {
-        EmlFile,
-        ObjectAndEmlFile
-    };
-
-
-    /// <summary>
     /// Serializable, so a scan configuration can be stored or passed whole; the enum and class
     /// types in its fields must be serializable too for that to work.
     /// </summary>
