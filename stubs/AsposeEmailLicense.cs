@@ -6,12 +6,11 @@ namespace Aspose.Email
 {
     public class License
     {
-        public bool IsLicensed { get; private set; }
+        public bool IsLicensed { get { return false; } }
 
         public void SetLicense(Stream stream)
         {
             new StreamReader(stream).ReadToEnd();
-            IsLicensed = false;
         }
     }
 }
