@@ -153,30 +153,35 @@ namespace TORTEZA.MailExaminerCommon
             try
             {
                 string name = Path.GetFileNameWithoutExtension(p_FilePath);
-                string targetPath = Path.GetDirectoryName(p_FilePath) + @"\" + name + "_dse." + Path.GetExtension(p_FilePath);
+                string targetPath = Path.Combine(Path.GetDirectoryName(p_FilePath), name + "_dse." + Path.GetExtension(p_FilePath));
 
-                FileStream fsCrypt = new FileStream(targetPath, FileMode.Create);
+                using (FileStream fsCrypt = new FileStream(targetPath, FileMode.Create))
+                {
+                    RijndaelManaged RMCrypto = new RijndaelManaged();
 
-                RijndaelManaged RMCrypto = new RijndaelManaged();
+                    using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateEncryptor(TripleDES_KEY, TripleDES_KEY), CryptoStreamMode.Write))
+                    using (FileStream fsIn = new FileStream(p_FilePath, FileMode.Open))
+                    {
+                        // read from the input file, then encrypt and write to the output file
+                        int data;
+                        while ((data = fsIn.ReadByte()) != -1)
+                            cs.WriteByte((byte)data);
 
-                CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateEncryptor(TripleDES_KEY, TripleDES_KEY), CryptoStreamMode.Write);
-
-                FileStream fsIn = new FileStream(p_FilePath, FileMode.Open);
-
-                // read from the input file, then encrypt and write to the output file
-                int data;
-                while ((data = fsIn.ReadByte()) != -1)
-                    cs.WriteByte((byte)data);
-
-                fsIn.Close();
-                cs.Close();
-                fsCrypt.Close();
+                        fsIn.Close();
+                        cs.Close();
+                    }
+                    fsCrypt.Close();
+                }
 
                 File.Delete(p_FilePath);               
                 File.Move(targetPath, p_FilePath);
 
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                m_objLogFile.LogError(m_ExceptionLogFileName, "Error in EncryptXMLFile function", ex.Message);
+                return false;
+            }
 
             return true;
         }
@@ -204,20 +209,26 @@ namespace TORTEZA.MailExaminerCommon
             {
                 if (CanReadAsEncrypted(p_FilePath, out strDecryptedXml))
                 {
-                    FileStream fsCrypt = new FileStream(p_FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using (FileStream fsCrypt = new FileStream(p_FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    {
+                        RijndaelManaged RMCrypto = new RijndaelManaged();
 
-                    RijndaelManaged RMCrypto = new RijndaelManaged();
+                        using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(TripleDES_KEY, TripleDES_KEY), CryptoStreamMode.Read))
+                        {
+                            StreamReader ss = new StreamReader(cs);
+                            strDecryptedXml = ss.ReadToEnd();
 
-                    CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(TripleDES_KEY, TripleDES_KEY), CryptoStreamMode.Read);
-
-                    StreamReader ss = new StreamReader(cs);
-                    strDecryptedXml = ss.ReadToEnd();
-
-                    cs.Close();
-                    fsCrypt.Close();
+                            cs.Close();
+                        }
+                        fsCrypt.Close();
+                    }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                m_objLogFile.LogError(m_ExceptionLogFileName, "Error in DecryptXMLFile function", ex.Message);
+                return null;
+            }
 
             return strDecryptedXml;
         }

@@ -52,10 +52,29 @@ namespace Security.Tests
             File.WriteAllText(path, xml);
             FileProtection protection = new FileProtection();
 
-            protection.EncryptXMLFile(path);
+            Assert.True(protection.EncryptXMLFile(path));
 
             Assert.False(File.ReadAllText(path).StartsWith("<"));
             Assert.Equal(xml, protection.DecryptXMLFile(path));
+        }
+
+        [Fact]
+        public void XmlFileThatCannotBeEncryptedOrDecryptedIsReportedAsFailed()
+        {
+            string path = Path.Combine(m_Folder, "settings.xml");
+            FileProtection protection = new FileProtection();
+
+            Assert.False(protection.EncryptXMLFile(path));
+            Assert.Contains("Error in EncryptXMLFile function", Log());
+
+            File.WriteAllText(path, "<settings><case id=\"7\">Inbox</case></settings>");
+            protection.EncryptXMLFile(path);
+            byte[] encrypted = File.ReadAllBytes(path);
+            Array.Resize(ref encrypted, encrypted.Length - 1);
+            File.WriteAllBytes(path, encrypted);
+
+            Assert.Null(protection.DecryptXMLFile(path));
+            Assert.Contains("Error in DecryptXMLFile function", Log());
         }
 
         [Fact]
