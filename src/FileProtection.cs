@@ -166,11 +166,7 @@ namespace TORTEZA.MailExaminerCommon
                         int data;
                         while ((data = fsIn.ReadByte()) != -1)
                             cs.WriteByte((byte)data);
-
-                        fsIn.Close();
-                        cs.Close();
                     }
-                    fsCrypt.Close();
                 }
 
                 File.Delete(p_FilePath);               
@@ -217,10 +213,7 @@ namespace TORTEZA.MailExaminerCommon
                         {
                             StreamReader ss = new StreamReader(cs);
                             strDecryptedXml = ss.ReadToEnd();
-
-                            cs.Close();
                         }
-                        fsCrypt.Close();
                     }
                 }
             }
