@@ -1,12 +1,10 @@
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
 	public class AllEnums
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetEnumDescription(Enum value)
 		{
 			// Looks up the enum member's field by its name, so a value with no named member (such
@@ -20,7 +18,6 @@ namespace TORTEZA.MailExaminerCommon
 				return value.ToString();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AllEnums()
 		{
 		}

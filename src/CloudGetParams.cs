@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -17,7 +16,6 @@ namespace TORTEZA.MailExaminerCommon
 		public ThrottleOptions[] ThrottleValueList;
 		public bool IsDeleteTheServerMails;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CloudGetParams()
 		{
 			DownloadOnlyHeaders = false;

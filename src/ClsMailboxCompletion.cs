@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace TORTEZA.MailExaminerCommon
 {
 	/// <summary>
@@ -10,7 +8,6 @@ namespace TORTEZA.MailExaminerCommon
 		public string UserName;
 		public int ErrorCode;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ClsMailboxCompletion()
 		{
 		}

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace TORTEZA.MailExaminerCommon
 {
 	/// <summary>
@@ -9,7 +7,6 @@ namespace TORTEZA.MailExaminerCommon
 	{
 		public string UserName;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ClsStopProcessParams()
 		{
 		}

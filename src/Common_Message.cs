@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -10,7 +9,6 @@ namespace TORTEZA.MailExaminerCommon
 		/// Same lookup as in AllEnums: a value with no named member gives a null field and throws,
 		/// and a member without a Description falls back to its name.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static string GetEnumDescription(Enum value)
 		{
 			System.Reflection.FieldInfo fi = value.GetType().GetField(value.ToString());
@@ -21,7 +19,6 @@ namespace TORTEZA.MailExaminerCommon
 				return value.ToString();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Common_Message()
 		{
 		}

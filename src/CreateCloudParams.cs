@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -35,7 +34,6 @@ namespace TORTEZA.MailExaminerCommon
 		public long OffsetTo;
 		public string UniqueDocId;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CreateCloudParams()
 		{
 			// PortNumber is not set here and stays 0 until a caller assigns it.
@@ -57,7 +55,6 @@ namespace TORTEZA.MailExaminerCommon
 		/// The defaults are written first and then overwritten, so any field the arguments do not
 		/// cover keeps its default.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CreateCloudParams(string p_Password, string p_HostName, int p_PortNumber)
 		{
 			Password = string.Empty;
@@ -78,7 +75,6 @@ namespace TORTEZA.MailExaminerCommon
 			PortNumber = p_PortNumber;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CreateCloudParams(string p_Password, string p_HostName, int p_PortNumber, string p_ConsumerKey, string p_ConsumerSecretKey)
 		{
 			Password = string.Empty;
@@ -105,7 +101,6 @@ namespace TORTEZA.MailExaminerCommon
 		/// Sets only the reading pause and resume counts and the thread count; credentials stay
 		/// empty.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CreateCloudParams(int p_PauseReadingCount, int p_ResumeReadingCount, int p_UserThreadCount)
 		{
 			Password = string.Empty;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Collections;
 
 namespace TORTEZA.MailExaminerCommon
@@ -33,13 +32,11 @@ namespace TORTEZA.MailExaminerCommon
         /// <summary>
         /// Leaves every path and name null.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam()
         {
             m_IsDemoVersion = false;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath)
         {
             m_IsDemoVersion = false;
@@ -53,7 +50,6 @@ namespace TORTEZA.MailExaminerCommon
         /// This overload and the user-name overload differ only in the type of their fifth
         /// argument, so a literal null there is ambiguous and will not compile without a cast.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, object p_objSession)
         {
             m_IsDemoVersion = false;
@@ -64,7 +60,6 @@ namespace TORTEZA.MailExaminerCommon
             m_objSession = p_objSession;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, string p_sUserName)
         {
             m_IsDemoVersion = false;
@@ -78,7 +73,6 @@ namespace TORTEZA.MailExaminerCommon
         /// <summary>
         /// Keeps the caller's list itself, so later changes to that list show up here.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, string p_sUserName, ArrayList p_ExtraFilePath)
         {
             m_IsDemoVersion = false;
@@ -90,7 +84,6 @@ namespace TORTEZA.MailExaminerCommon
             m_ExtraFilesPath = p_ExtraFilePath;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, string p_sUserName, ArrayList p_ExtraFilePath, object p_objFileObject)
         {
             m_IsDemoVersion = false;
@@ -114,7 +107,6 @@ namespace TORTEZA.MailExaminerCommon
         /// </summary>
         public string m_stmFilePath;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public EDBCreateParam()
         {
         }
@@ -122,19 +114,16 @@ namespace TORTEZA.MailExaminerCommon
         /// <summary>
         /// Each constructor forwards to the matching base overload unchanged.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public EDBCreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath)
             : base(p_strSourcePath, p_strDestinationPath, p_strFileType, p_strDeSerialiseFilePath)
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public EDBCreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, object p_objSession)
             : base(p_strSourcePath, p_strDestinationPath, p_strFileType, p_strDeSerialiseFilePath, p_objSession)
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public EDBCreateParam(string p_strSourcePath, string p_strDestinationPath, string p_strFileType, string p_strDeSerialiseFilePath, string p_sUserName)
             : base(p_strSourcePath, p_strDestinationPath, p_strFileType, p_strDeSerialiseFilePath, p_sUserName)
         {
@@ -154,7 +143,6 @@ namespace TORTEZA.MailExaminerCommon
         public long UploadDataChunkSize;
         public List<string> o365UserList;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public O365CreateParams():base()
         {
             o365AdminID = null;
@@ -171,7 +159,6 @@ namespace TORTEZA.MailExaminerCommon
         /// <summary>
         /// The user list is kept by reference and may be null.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public O365CreateParams(string p_AdminID, string p_AdminPassword, bool puserImpersonation, List<string> po365UserList):base()
         {
             o365AdminID = null;
@@ -197,13 +184,11 @@ namespace TORTEZA.MailExaminerCommon
         public string DominoSereverName;
         public string DominoClientPassword;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public NSFCreateParam()
         {
             IsDominoServer = false;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public NSFCreateParam(bool p_ISDominoServer, string p_DominoServerName, string p_DominoClientPassword)
         {
             // The default is written first and then overwritten by the argument, following the
@@ -220,7 +205,6 @@ namespace TORTEZA.MailExaminerCommon
     /// </summary>
     public class CreateUserManagementParams
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CreateUserManagementParams()
         {
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -15,40 +14,31 @@ namespace TORTEZA.MailExaminerCommon
 		private string m_Name;
 		public string Name
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_Name; }
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { m_Name = value; }
 		}
 
 		private string m_Address;
 		public string Address
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_Address; }
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { m_Address = value; }
 		}
 
 		private string m_EmailAddress;
 		public string EmailAddress
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_EmailAddress; }
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { m_EmailAddress = value; }
 		}
 
 		private string m_PhoneNumber;
 		public string PhoneNumber
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			get { return m_PhoneNumber; }
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { m_PhoneNumber = value; }
 		}
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CustodianDetails()
         {
             m_Name = string.Empty;

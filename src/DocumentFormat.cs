@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -16,7 +15,6 @@ namespace TORTEZA.MailExaminerCommon
         public string SpreadsheetFormat;
         public string DocFormat;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DocumentFormat()
         {
             DefaultFormat = null;

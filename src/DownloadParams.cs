@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Collections;
 using System.Data;
 
@@ -57,7 +56,6 @@ namespace TORTEZA.MailExaminerCommon
 
         
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DownloadParams()
 		{
 			DownloadOnlyHeaders = false;
@@ -82,7 +80,6 @@ namespace TORTEZA.MailExaminerCommon
             POCParamObject = null;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DownloadParams(long p_ThrottlingBPS, float p_ThrottlingPercentage, bool p_DownloadOnlyHeaders)
 		{
 			DownloadOnlyHeaders = false;
@@ -111,7 +108,6 @@ namespace TORTEZA.MailExaminerCommon
 			DownloadOnlyHeaders = p_DownloadOnlyHeaders;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public DownloadParams(long p_ThrottlingBPS, float p_ThrottlingPercentage, bool p_DownloadOnlyHeaders, string p_FromFilterDate, string p_ToFilterDate)
 		{
 			DownloadOnlyHeaders = false;
@@ -142,7 +138,6 @@ namespace TORTEZA.MailExaminerCommon
 			ToFilterDate = p_ToFilterDate;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
         public DownloadParams(long p_ThrottlingBPS, float p_ThrottlingPercentage, bool p_DownloadOnlyHeaders, string p_FromFilterDate, string p_ToFilterDate, ArrayList p_UserList, DocumentFormat p_DocFormat,ItemDownloadlimit p_demolimit)
 		{
 			DownloadOnlyHeaders = false;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -18,7 +17,6 @@ namespace TORTEZA.MailExaminerCommon
         public int Journaldemolimit;
         public int Perfolderdemolimit;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ItemDownloadlimit()
         {
             Maildemolimit = 0;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {				
@@ -21,7 +20,6 @@ namespace TORTEZA.MailExaminerCommon
 		/// </summary>
 		public uint VersionNumbers;
 		
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SPDownloadParam()
 		{
 			ReadVersions = false;

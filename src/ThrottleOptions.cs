@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace TORTEZA.MailExaminerCommon
 {
@@ -17,7 +16,6 @@ namespace TORTEZA.MailExaminerCommon
         public long Throttlingkbps;
         public float ThrottlingPercentage;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ThrottleOptions()
         {
         }
