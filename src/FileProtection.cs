@@ -37,7 +37,6 @@ namespace TORTEZA.MailExaminerCommon
         public string EnryptTextWithKey(string originalString)
         {
 
-            string strNewCode = String.Empty;
             string strReturnResult = String.Empty;
             // add the logic, when set this to false, to not changed key size from 24 to 16.
             // which is the first step to decrypt profile sensitive data (like pwd).
@@ -74,9 +73,7 @@ namespace TORTEZA.MailExaminerCommon
                 DES.Clear();
 
                 // convert the encrypted data to Base64 so it's safe to convert to a string and carry that along
-                strNewCode = Convert.ToBase64String(arrOutput, 0, arrOutput.Length);
-
-                strReturnResult = strNewCode;
+                strReturnResult = Convert.ToBase64String(arrOutput, 0, arrOutput.Length);
             }
             catch (Exception xcp)
             {
@@ -104,8 +101,7 @@ namespace TORTEZA.MailExaminerCommon
                 byte[] arrOutput;
 
                 // Convert the base 64 string into a byte array
-                string strCodeToDecode = Base64String;
-                byte[] arrInput = Convert.FromBase64String(strCodeToDecode);
+                byte[] arrInput = Convert.FromBase64String(Base64String);
 
                 // Do the math
                 TripleDESCryptoServiceProvider DES = new TripleDESCryptoServiceProvider();
@@ -130,7 +126,7 @@ namespace TORTEZA.MailExaminerCommon
                 arrOutput = DESDecrypt.TransformFinalBlock(arrInput, 0, arrInput.Length);
                 DES.Clear();
 
-                return ASCIIEncoding.UTF8.GetString(arrOutput);
+                return Encoding.UTF8.GetString(arrOutput);
             }
             catch (Exception ex)
             {
