@@ -180,7 +180,7 @@ namespace TORTEZA.MailExaminerCommon
 
         internal bool CanReadAsEncrypted(string p_FilePath, out String data)
         {
-            bool bNotEncryptedByTripleDes = true;
+            bool bReadAsEncrypted = true;
             data = null;
 
             const string CONST_XML_START = "<";
@@ -189,9 +189,9 @@ namespace TORTEZA.MailExaminerCommon
             {
                 data = File.ReadAllText(p_FilePath);
                 if (data.StartsWith(CONST_XML_START))
-                    bNotEncryptedByTripleDes = false;
+                    bReadAsEncrypted = false;
             }
-            return bNotEncryptedByTripleDes;
+            return bReadAsEncrypted;
         }
         public string DecryptXMLFile(string p_FilePath)
         {
